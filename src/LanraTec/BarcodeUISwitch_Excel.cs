@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Microsoft.VisualStudio.Tools.Applications.Runtime;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Core;
 using System.Threading;
@@ -202,6 +201,20 @@ namespace LanraTec
             // The column letters are shown alongside the numeric column, using the same formatting
             // as the generator.
             _textBox_CellColumn.Text = VSTO_Utility_For_Excel.ExcelUtilityClass.GetColumnString(_target.Column, 5);
+        }
+
+        /// <summary>
+        /// Auto の間は、シートで選んだセルを行・列の入力に反映する
+        /// </summary>
+        public override void SwitchToAuto(bool auto) {
+            var excel4AC = (Microsoft.Office.Interop.Excel.Application)_appHandle;
+            Worksheet sheet = excel4AC.ActiveSheet as Worksheet;
+            if (null == sheet) return;
+            if (auto) {
+                sheet.SelectionChange += SelectionChanged;
+            } else {
+                sheet.SelectionChange -= SelectionChanged;
+            }
         }
 
         public override bool CheckUI_SwitchToAuto() {
