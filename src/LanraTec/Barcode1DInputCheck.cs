@@ -234,8 +234,8 @@ namespace LanraTec
         }
 
         /// <summary>
-        /// Returns the remainder (0-42) as decimal text, for example "12", not as the Code 39
-        /// character. Any exception becomes an empty string.
+        /// Returns the Code 39 character at the remainder's index in the 43-character table, for
+        /// example "X" for 33. Any exception becomes an empty string.
         /// </summary>
         public static string GetCDValue_Modulo43(string strWithoutCD)
         {
@@ -259,11 +259,9 @@ namespace LanraTec
             bool isValidCD = false;
             try
             {
-                    long cd_value = Core_Modulo43(str, true);
-                    // The remainder is compared as decimal text with the last character. A
-                    // remainder of 10 or more, for example "12", can never equal a single
-                    // character, so those inputs always fail.
-                    if (cd_value.ToString() == GetStringCD(str))
+                    string cd_value = Core_Modulo43(str, true);
+                    // The check character is compared with the last character.
+                    if (cd_value == GetStringCD(str))
                     {
                         isValidCD = true;
                     }
@@ -283,7 +281,7 @@ namespace LanraTec
         /// Characters outside the 43-character table get IndexOf -1 and lower the sum instead of
         /// raising an error. When isIncludedCD is true the last character is skipped.
         /// </summary>
-        static long Core_Modulo43(string str, bool isIncludedCD)
+        static string Core_Modulo43(string str, bool isIncludedCD)
         {
             //
             //０から９までの数字
@@ -311,8 +309,8 @@ namespace LanraTec
                 }
             }
 
-            //43で割る
-            return indexSum % 43;
+            //43で割った余りの位置の文字がCD
+            return alphabet[indexSum % 43].ToString();
         }
 
 
@@ -1099,16 +1097,24 @@ namespace LanraTec
             switch (format)
             {
                 case BarcodeFormat.UPC_A:
-                // UPC-E goes through the mod 10 weight-3 check on its 7 characters as written,
-                // without InterpolateZero_UPC_E.
-                case BarcodeFormat.UPC_E:
-
                 case BarcodeFormat.EAN_13:
                 case BarcodeFormat.EAN_8:
 
                 case BarcodeFormat.ITF:
 
                     if (Barcode1DInputCheck.IsValidCD_Mod10Wait3(str))
+                    {
+                        barcodeCheckResult = Barcode1DCheckReslut.NoError_CheckDigit;
+                    }
+                    else
+                    {
+                        barcodeCheckResult = Barcode1DCheckReslut.Error_CheckDigitValue;
+                    }
+                    break;
+
+                // UPC-E の CD は UPC-A に展開した値から計算したものと比べる
+                case BarcodeFormat.UPC_E:
+                    if (GetCheckDigit_Barcode1DInput(str.Remove(str.Length - 1), format) == GetStringCD(str))
                     {
                         barcodeCheckResult = Barcode1DCheckReslut.NoError_CheckDigit;
                     }
@@ -1201,13 +1207,20 @@ namespace LanraTec
             switch (format)
             {
                 case BarcodeFormat.UPC_A:
-                case BarcodeFormat.UPC_E:
-
                 case BarcodeFormat.EAN_13:
                 case BarcodeFormat.EAN_8:
 
                 case BarcodeFormat.ITF:
                     CDValue = Barcode1DInputCheck.GetCDValue_Mod10Wait3(str);
+                    break;
+
+                // UPC-E は7桁を UPC-A に展開してから計算する。展開できなければ CD はない
+                case BarcodeFormat.UPC_E:
+                    string strUPC_A = (str.Length == _numOfDigitNoneCheckDigit_UPC_E) ? InterpolateZero_UPC_E(str) : string.Empty;
+                    if (strUPC_A != string.Empty)
+                    {
+                        CDValue = Barcode1DInputCheck.GetCDValue_Mod10Wait3(strUPC_A);
+                    }
                     break;
 
                 case BarcodeFormat.CODE_39:
@@ -1237,12 +1250,10 @@ namespace LanraTec
         {
             string CDValue = string.Empty;
             Barcode1DCheckReslut digit = Barcode1DInputCheck.CheckBarcode1DInput_NumberOfDigit(str, format, false);
-            // The result of this type check is discarded, and the tuple always reports
-            // NoError_Type. Callers must not rely on its second item.
-            Barcode1DInputCheck.CheckBarcode1DInput_Type(str, format);
+            Barcode1DCheckReslut type = Barcode1DInputCheck.CheckBarcode1DInput_Type(str, format);
             CDValue = Barcode1DInputCheck.GetCheckDigit_Barcode1DInput(str, format, algo_CODABAR);
 
-            return System.Tuple.Create(digit, Barcode1DCheckReslut.NoError_Type, CDValue);
+            return System.Tuple.Create(digit, type, CDValue);
         }
 
         /// <summary>
