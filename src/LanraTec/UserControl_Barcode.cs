@@ -238,7 +238,7 @@ namespace LanraTec
             mySetting.Width = (int)numericUpDownWidth.Value;
             mySetting.Margin = (int)numericUpDownMargin.Value;
             mySetting.ErrCorrectLevel_QRcode = this._curCorrectLevel;
-            mySetting.Encodding = this._encoding;
+            mySetting.Encodding = this.textBox_EncodingQRCode.Text;
             mySetting.ShowTextUIVisible = this.checkBoxShowText_PureBarcode.Checked;
 
             // 直接、数値を入力する場合
@@ -286,9 +286,10 @@ namespace LanraTec
                         this.pictureBox1.Image = (Bitmap)img.Clone();
 
                         // クリップボードを使う場合は
+                        // imgはusingの終わりで破棄されるので、表示中の複製を渡す
                         if (this.checkBoxClipboard.Checked && this.radioButtonManual.Checked)
                         {
-                            Clipboard.SetImage(img);
+                            Clipboard.SetImage(this.pictureBox1.Image);
                         }
 
                         // Add-inのTemporaryフォルダに対して処理する
@@ -413,12 +414,14 @@ namespace LanraTec
             //マニュアル入力で、チェックディジット確認・付加このイベント
             if (this.checkBox_CheckCheckDigit.Checked)
             {
+                // CODABAR では一覧で選んだアルゴリズムを使う
+                AlgorithmCD algo;
+                Enum.TryParse((string)this.comboBox_CheckDigit.SelectedItem, out algo);
+
                 // すでにチェックディジットが存在して、チェックする場合
                 if (radioButton_CD_Exist.Checked)
                 {
-                    // The check always uses AlgorithmCD.Modulo10_Wait3, whatever
-                    // comboBox_CheckDigit shows.
-                    Barcode1DCheckReslut check1Dres = Barcode1DInputCheck.CheckBarcode1DInput(this.textBox_InputManual.Text, this._curFormat, AlgorithmCD.Modulo10_Wait3);
+                    Barcode1DCheckReslut check1Dres = Barcode1DInputCheck.CheckBarcode1DInput(this.textBox_InputManual.Text, this._curFormat, algo);
                     //エラーメッセージを表示しておく
                     this.textBox_InputHint.Text = _errorMessageResCheck[check1Dres];
 
@@ -430,7 +433,7 @@ namespace LanraTec
                 {
                     // This returns a tuple: digit-count result, character-type result, then the
                     // computed check digit string.
-                    var check1Dres = Barcode1DInputCheck.CheckBarcode1DInputWithoutCD(this.textBox_InputManual.Text, this._curFormat, AlgorithmCD.Modulo10_Wait3);
+                    var check1Dres = Barcode1DInputCheck.CheckBarcode1DInputWithoutCD(this.textBox_InputManual.Text, this._curFormat, algo);
 
                     // 桁数のエラーメッセージ
                     // 文字種のエラーメッセージ
