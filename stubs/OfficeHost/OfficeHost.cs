@@ -2,9 +2,8 @@
 // does, shows one button per ribbon <button> and the add-in's task pane, and for Excel the active
 // sheet as an editable grid, printing each picture placed on it.
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Microsoft.Office.Core;
@@ -92,7 +91,18 @@ namespace OfficeHost
                 button.Visible = (bool)CallRibbon((string)element.Attribute("getVisible"), control);
             }
             string onAction = (string)element.Attribute("onAction");
-            button.Click += (sender, e) => CallRibbon(onAction, control);
+            button.Click += (sender, e) =>
+            {
+                // Office reports an error in an add-in's callback and goes on.
+                try
+                {
+                    CallRibbon(onAction, control);
+                }
+                catch (TargetInvocationException error)
+                {
+                    Console.Error.WriteLine(onAction + ": " + error.InnerException.Message);
+                }
+            };
             return button;
         }
 
