@@ -984,7 +984,7 @@ namespace LanraTec
         /// CODABAR input may mix digits and A-D, but the mod 10 and mod 11 algorithms return empty
         /// on any letter, so such input fails their check.
         /// </summary>
-        public static System.Text.RegularExpressions.Regex RegexCodaBar = new System.Text.RegularExpressions.Regex("^[0-9A-D.$:+/]+$");
+        public static System.Text.RegularExpressions.Regex RegexCodaBar = new System.Text.RegularExpressions.Regex("^[0-9A-D.$:+/-]+$");
 
         public static System.Text.RegularExpressions.Regex RegexDataMatrix = new System.Text.RegularExpressions.Regex("^[0-9A-Z]+$");
 
