@@ -48,15 +48,12 @@ namespace Microsoft.Office.Tools
     {
         private bool _visible;
 
-        internal CustomTaskPane(UserControl control, string title)
+        internal CustomTaskPane(UserControl control)
         {
             Control = control;
-            Title = title;
         }
 
         public UserControl Control { get; private set; }
-
-        public string Title { get; private set; }
 
         public event EventHandler VisibleChanged;
 
@@ -83,7 +80,7 @@ namespace Microsoft.Office.Tools
         /// <summary>A new pane starts hidden, as in Office.</summary>
         public CustomTaskPane Add(UserControl control, string title)
         {
-            CustomTaskPane pane = new CustomTaskPane(control, title);
+            CustomTaskPane pane = new CustomTaskPane(control);
             Add(pane);
             return pane;
         }
