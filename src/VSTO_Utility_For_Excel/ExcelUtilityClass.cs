@@ -29,10 +29,10 @@ namespace VSTO_Utility_For_Excel
                 // 一番下の桁以外の場合
                 if (i != 0)
                 {
-                    // Tests whether the remainder is zero within a 1e-6 tolerance. Because the
-                    // scheme has no zero letter, an exact multiple borrows one from this position
-                    // so the lower position becomes 'Z'.
-                    if (Math.Floor(index % mod) >= -Math.Pow(10, (-1) * 6) && Math.Floor(index % mod) <= Math.Pow(10, (-1) * 6))
+                    // Tests whether the remainder is below the smallest number the lower letters
+                    // can spell (1 for one letter, 27 for two). Because the scheme has no zero
+                    // letter, such a remainder borrows one from this position.
+                    if (Math.Floor(index % mod) < digitArray[i - 1] / 26)
                     {
                         quotient -= 1;
                     }

@@ -68,6 +68,8 @@ namespace LanraTec.Tests
         [InlineData(52, "AZ")]
         [InlineData(702, "ZZ")]
         [InlineData(703, "AAA")]
+        [InlineData(1353, "AZA")]
+        [InlineData(1378, "AZZ")]
         [InlineData(16384, "XFD")]
         public void ColumnLettersBothWays(int column, string letters)
         {
