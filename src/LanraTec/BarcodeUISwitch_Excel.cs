@@ -18,6 +18,7 @@ namespace LanraTec
 
         float _percent;
         string _text = String.Empty;
+        System.Drawing.Image _image;
 
         public BarcodeUISwitch_Excel(string appName, object appHandle) : base(appName, appHandle) {
             _appName = appName;
@@ -87,11 +88,13 @@ namespace LanraTec
                     await Task.Run(() =>
                     {
                         // The preview gets a clone because this bitmap is disposed when the using
-                        // block ends.
+                        // block ends. PictureBoxUpdate shows it on the UI thread.
                         using (var bitmap = bacodeWriter.Write(str)) {
-                            _pictureBoxForBardcodeShow.SizeMode = PictureBoxSizeMode.Normal;
-                            _pictureBoxForBardcodeShow.Image = (System.Drawing.Image)bitmap.Clone();
+                            // 前に表示した画像は、表示を差し替えたあとで破棄する
+                            var oldImage = _image;
+                            _image = (System.Drawing.Image)bitmap.Clone();
                             _pictureBoxForBardcodeShow.Invoke(new UpdatePictureBoxHandler(PictureBoxUpdate));
+                            if (null != oldImage) oldImage.Dispose();
 
                             // Files are named by zero-based index within the run, so the fourth
                             // cell gives img_barcode0003.png. The folder is emptied first, so
@@ -163,6 +166,8 @@ namespace LanraTec
             _labelProgressPercentage.Invoke(new UpdateLabelHandler(LabelUpdate));
         }
         public void PictureBoxUpdate() {
+            _pictureBoxForBardcodeShow.SizeMode = PictureBoxSizeMode.Normal;
+            _pictureBoxForBardcodeShow.Image = _image;
             _pictureBoxForBardcodeShow.Update();
         }
         public void LabelUpdate() {

@@ -236,8 +236,11 @@ namespace LanraTec.Tests
                 excel.Pane<NumericUpDown>("numericUpDown_CellRow").Value = 2;
                 excel.Pane<NumericUpDown>("numericUpDown_CellNum").Value = 3;
                 Button make = excel.Pane<Button>("buttonMakeBarcode");
+                // The run's worker must leave the pane's controls to the UI thread
+                Control.CheckForIllegalCrossThreadCalls = true;
                 make.PerformClick();
                 Ui.PumpUntil(() => make.Enabled);
+                Control.CheckForIllegalCrossThreadCalls = false;
 
                 Assert.Equal("100%", excel.Pane<Label>("labelProgressPercentage").Text);
                 Assert.Equal(3, sheet.Shapes.Count);
