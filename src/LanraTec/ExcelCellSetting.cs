@@ -13,19 +13,18 @@ namespace LanraTec
         private Int32 _cellColumn;        
         /// <summary>
         /// Width is in character units and height in points, so the two output sizes are not in the
-        /// same unit.
+        /// same unit. Both are float, allowing fractional characters and points.
         /// </summary>
-        private Int32 _outputWidthChar;
-        private Int32 _outputHeightPt;
+        private float _outputWidthChar;
+        private float _outputHeightPt;
         /// <summary>
-        /// Margins are float, unlike the integer output sizes, allowing fractional character widths
-        /// and points.
+        /// Margins are float too, allowing fractional character widths and points.
         /// </summary>
         private float _outputMarginWidthChar;
         private float _outputMarginHeightPt;
         private Boolean _onCellDraw;
        
-        public ExcelCellSetting(Int32 cellNum, Int32 cellRow, Int32 cellColumn, Int32 outWidthChar, Int32 outHeightPt, float outMarginWidthChar, float outMarginHeightPt, Boolean onCellDraw)
+        public ExcelCellSetting(Int32 cellNum, Int32 cellRow, Int32 cellColumn, float outWidthChar, float outHeightPt, float outMarginWidthChar, float outMarginHeightPt, Boolean onCellDraw)
         {
             _cellNum = cellNum;
             _cellRow = cellRow;
@@ -50,11 +49,11 @@ namespace LanraTec
         {
             get { return _cellColumn; }
         }        
-        public Int32 OutputWidthChar
+        public float OutputWidthChar
         {
             get { return _outputWidthChar; }
         }
-        public Int32 OutputHeightPt
+        public float OutputHeightPt
         {
             get { return _outputHeightPt; }
         }

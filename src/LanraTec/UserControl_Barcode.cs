@@ -331,10 +331,9 @@ namespace LanraTec
                 // The button stays disabled while the sequence runs. Re-enabling it is left to the
                 // switcher, which received the button in the constructor.
                 buttonMakeBarcode.Enabled = false;
-                // Each numeric box is cast to int, which drops its fraction; the default output
-                // height of 8.25 reaches the cell settings as 8. The two margins are cast to float
-                // and keep their decimals.
-                var cellSetting = new ExcelCellSetting((int)numericUpDown_CellNum.Value, (int)numericUpDown_CellRow.Value, (int)numericUpDown_CellColumn.Value, (int)numericUpDown_OutWidthChar.Value, (int)numericUpDown_OutputHeightPt.Value, (float)numericUpDown_MarginW.Value, (float)numericUpDown_MarginH.Value, checkBox_OutputOnCell.Checked);
+                // The cell number, row and column are cast to int. The output sizes and the two
+                // margins are cast to float and keep their decimals.
+                var cellSetting = new ExcelCellSetting((int)numericUpDown_CellNum.Value, (int)numericUpDown_CellRow.Value, (int)numericUpDown_CellColumn.Value, (float)numericUpDown_OutWidthChar.Value, (float)numericUpDown_OutputHeightPt.Value, (float)numericUpDown_MarginW.Value, (float)numericUpDown_MarginH.Value, checkBox_OutputOnCell.Checked);
                 await switcherBase.MakeBarCodeSEQ(mySetting, cellSetting);
 
             }

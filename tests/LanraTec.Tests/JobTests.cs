@@ -249,7 +249,7 @@ namespace LanraTec.Tests
                 for (int i = 0; i < 3; i++)
                 {
                     Assert.Equal(columnA + 0.5, sheet.Shapes[i].Left, 3);
-                    Assert.Equal(15 + 82 * i + 2, sheet.Shapes[i].Top, 3);
+                    Assert.Equal(15 + 82.5 * i + 2, sheet.Shapes[i].Top, 3);
                     Assert.Equal(150, sheet.Shapes[i].Width, 3);
                     Assert.Equal(112.5, sheet.Shapes[i].Height, 3);
                 }
