@@ -758,10 +758,10 @@ namespace LanraTec
                 targetString = targetString.Remove(targetString.Length - 1, 1);
             }
 
-            int num = 0;
-            // The whole body is parsed as one int, so bodies longer than int range (about 10
-            // digits) return empty. Leading zeros and a leading sign are accepted by TryParse.
-            if (!int.TryParse(targetString, out num))
+            System.Numerics.BigInteger num = 0;
+            // The whole body is parsed as one number of any length. Leading zeros and a leading
+            // sign are accepted by TryParse.
+            if (!System.Numerics.BigInteger.TryParse(targetString, out num))
             {
                 return string.Empty;
             }
@@ -783,8 +783,8 @@ namespace LanraTec
                 targetString = targetString.Remove(targetString.Length - 1, 1);
             }
 
-            int num = 0;
-            if (!int.TryParse(targetString, out num))
+            System.Numerics.BigInteger num = 0;
+            if (!System.Numerics.BigInteger.TryParse(targetString, out num))
             {
                 return string.Empty;
             }
@@ -805,8 +805,8 @@ namespace LanraTec
                 targetString = targetString.Remove(targetString.Length - 1, 1);
             }
 
-            int num = 0;
-            if (!int.TryParse(targetString, out num))
+            System.Numerics.BigInteger num = 0;
+            if (!System.Numerics.BigInteger.TryParse(targetString, out num))
             {
                 return string.Empty;
             }
@@ -828,8 +828,8 @@ namespace LanraTec
                 targetString = targetString.Remove(targetString.Length - 1, 1);
             }
 
-            int num = 0;
-            if (!int.TryParse(targetString, out num))
+            System.Numerics.BigInteger num = 0;
+            if (!System.Numerics.BigInteger.TryParse(targetString, out num))
             {
                 return string.Empty;
             }

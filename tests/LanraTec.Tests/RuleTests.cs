@@ -18,6 +18,7 @@ namespace LanraTec.Tests
         [InlineData(AlgorithmCD.Modulo10_Wait3, B.str_CODABAR_correct_mod10_wait31, "501234012018")]
         [InlineData(AlgorithmCD.Modulo11_Wait_From2To7, B.str_CODABAR_correct_mod11_wait_2_7, "123456784")]
         [InlineData(AlgorithmCD.Algo7DR, B.str_CODABAR_correct_7DR, "123453")]
+        [InlineData(AlgorithmCD.Algo7DR, "123456789013", "123456789012")]
         [InlineData(AlgorithmCD.Algo7DSR, B.str_CODABAR_correct_7DSR, "123454")]
         [InlineData(AlgorithmCD.Algo9DR, B.str_CODABAR_correct_9DR, "123453")]
         [InlineData(AlgorithmCD.Algo9DSR, B.str_CODABAR_correct_9DSR, "123456")]
