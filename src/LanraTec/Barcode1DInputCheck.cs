@@ -975,8 +975,8 @@ namespace LanraTec
         public static System.Text.RegularExpressions.Regex RegexEAN = new System.Text.RegularExpressions.Regex("^[0-9]+$");
         public static System.Text.RegularExpressions.Regex RegexITF = new System.Text.RegularExpressions.Regex("^[0-9]+$");
         /// <summary>
-        /// Unused by CheckBarcode1DInput_Type, which accepts any CODE_39 and CODE_128 text without
-        /// a character check.
+        /// CheckBarcode1DInput_Type uses this for CODE_39; CODE_128 text is accepted without a
+        /// character check.
         /// </summary>
         public static System.Text.RegularExpressions.Regex RegexCODE39 = new System.Text.RegularExpressions.Regex("^[0-9A-Z-. $/+%*]+$");
         public static System.Text.RegularExpressions.Regex RegexCODE93 = new System.Text.RegularExpressions.Regex("^[0-9A-Z-. $/%*+]+$");
@@ -1048,7 +1048,15 @@ namespace LanraTec
                     break;
 
                 case BarcodeFormat.CODE_39:
-                    barcodeCheckResult = Barcode1DCheckReslut.NoError_Type;
+                    if (Barcode1DInputCheck.RegexCODE39.IsMatch(str))
+                    {
+
+                        barcodeCheckResult = Barcode1DCheckReslut.NoError_Type;
+                    }
+                    else
+                    {
+                        barcodeCheckResult = Barcode1DCheckReslut.Error_InputDataType_NumericalAndLimitedAlphabeticAndSymbolInput;
+                    }
                     break;
 
                 case BarcodeFormat.CODE_128:
