@@ -80,8 +80,8 @@ namespace LanraTec
                 ResetAndSetZeroProgressBar(0, "0%");
 
                 for (int i = 0; i < excelSetting.CellNum; ++i) {
-                    var avd = activeSheet.Cells[i + rowStart, colStart].Value;
-                    string str = VSTO_Utility_For_Excel.ExcelUtilityClass.ConverToStringWithoutDecimalPoint(avd);
+                    var cellValue = activeSheet.Cells[i + rowStart, colStart].Value;
+                    string str = VSTO_Utility_For_Excel.ExcelUtilityClass.ConverToStringWithoutDecimalPoint(cellValue);
                     // An empty cell ends the whole run. The catch below turns it into a full bar
                     // labelled "100%(E)".
                     if (str == string.Empty) throw new Exception("No Data in cell");
@@ -246,20 +246,19 @@ namespace LanraTec
 
             Worksheet sheet = excel4AC.ActiveSheet as Worksheet;
             if (null == sheet) return;
-            // Cells takes the row first, then the column. Here colStart holds the row picker value
-            // and rowStart the column picker value.
-            int colStart = (int)_numericUpDown_CellRow.Value;
-            int rowStart = (int)_numericUpDown_CellColumn.Value;
-            sheet.Cells[colStart, rowStart].Select();
+            // Cells takes the row first, then the column.
+            int rowStart = (int)_numericUpDown_CellRow.Value;
+            int colStart = (int)_numericUpDown_CellColumn.Value;
+            sheet.Cells[rowStart, colStart].Select();
         }
 
         public override void CellRow_ValueChanged() {
             var excel4AC = (Microsoft.Office.Interop.Excel.Application)_appHandle;
             Worksheet sheet = excel4AC.ActiveSheet as Worksheet;
             if (null == sheet) return;
-            int colStart = (int)_numericUpDown_CellRow.Value;
-            int rowStart = (int)_numericUpDown_CellColumn.Value;
-            sheet.Cells[colStart, rowStart].Select();
+            int rowStart = (int)_numericUpDown_CellRow.Value;
+            int colStart = (int)_numericUpDown_CellColumn.Value;
+            sheet.Cells[rowStart, colStart].Select();
         }
     }
 }
