@@ -126,10 +126,6 @@ namespace LanraTec
         public const int _numOfDigitTotal_CODABAR = -1;
         public const int _numOfDigitTotal_NoDigitLimitType = -1;
 
-        /// <summary>
-        /// Core_Modulo10_Wait_2_1_Divide also uses this value as the divisor 10 when it adds the
-        /// two digits of a doubled number. Changing it would change that check-digit result.
-        /// </summary>
         public const int _numOfDigitTotal_Plessy = 10;
         public const int _numOfDigitNoneCheckDigit_Plessy = 9;
 
@@ -551,11 +547,11 @@ namespace LanraTec
                     num *= 2;
                
                     int indexDigiSum = 0;
-                    // _numOfDigitTotal_Plessy equals 10 here. A product of 10 to 18 becomes its
-                    // tens digit plus its units digit, for example 16 becomes 1+6=7.
-                    if (num >= _numOfDigitTotal_Plessy)
+                    // A product of 10 to 18 becomes its tens digit plus its units digit, for
+                    // example 16 becomes 1+6=7.
+                    if (num >= 10)
                     {
-                       indexDigiSum = num / _numOfDigitTotal_Plessy + num % _numOfDigitTotal_Plessy;
+                       indexDigiSum = num / 10 + num % 10;
                     }
                     else
                     {
@@ -630,7 +626,7 @@ namespace LanraTec
             {
                 return "0";
             }
-            twoSum = Convert.ToInt32(10 - (twoSum % 10));
+            twoSum = 10 - (twoSum % 10);
             return twoSum.ToString();
         }
 
