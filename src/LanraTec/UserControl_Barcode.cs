@@ -277,7 +277,7 @@ namespace LanraTec
                         return;
 
                     //Imageに描画する場合は、Bitmap形式で取得
-                    using (Bitmap img = (Bitmap)writer.Write(this.textBox_InputManual.Text))
+                    using (Bitmap img = writer.Write(this.textBox_InputManual.Text))
                     {
                         this.pictureBox1.SizeMode = PictureBoxSizeMode.Normal;
                         // The clone keeps the preview valid after the using block disposes the
@@ -388,9 +388,9 @@ namespace LanraTec
             this.textBox_EncodingQRCode.Text = setting.Encodding;
 
             //ここで各種プロパティを画面に反映しておく
-            this.numericUpDownWidth.Value = (decimal)setting.Width;
-            this.numericUpDownHeight.Value = (decimal)setting.Height;
-            this.numericUpDownMargin.Value = (decimal)setting.Margin;
+            this.numericUpDownWidth.Value = setting.Width;
+            this.numericUpDownHeight.Value = setting.Height;
+            this.numericUpDownMargin.Value = setting.Margin;
 
             this.checkBoxShowText_PureBarcode.Visible = setting.ShowTextUIVisible;
 
