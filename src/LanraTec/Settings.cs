@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ZXing; // ZXInget.Library, ZXing.QrCode
+using ZXing; // ZXing.Net, ZXing.QrCode
 
 namespace LanraTec
 {    
