@@ -8,7 +8,7 @@ using R = LanraTec.Barcode1DCheckReslut;
 
 namespace LanraTec.Tests
 {
-    /// <summary>The rules that the jobs rest on.</summary>
+    /// <summary>The rules that the add-ins rest on.</summary>
     public class RuleTests
     {
         [Theory]

@@ -11,8 +11,8 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace LanraTec.Tests
 {
-    /// <summary>One test a job, through the add-ins' starts in the stand-in host.</summary>
-    public class JobTests
+    /// <summary>What the add-ins do, each through their starts in the stand-in host.</summary>
+    public class AddInTests
     {
         private static string Decode(Image image)
         {
