@@ -64,7 +64,7 @@ namespace VSTO_Utility_For_Excel
             // 20 positions cover every int, because 26 to the 7th power already exceeds
             // int.MaxValue.
             int digit = 20;
-            double[] digitArray = GetMaxDigitArray(); ;
+            double[] digitArray = GetMaxDigitArray();
 
             double[] minDigitArray = new double[digit];
             minDigitArray[0] = 1;
