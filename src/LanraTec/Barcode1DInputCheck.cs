@@ -943,7 +943,7 @@ namespace LanraTec
                     break;
             }
 
-            if (-1 == numOfDigit)
+            if (_numOfDigitTotal_NoDigitLimitType == numOfDigit)
             {
                 return Barcode1DCheckReslut.NoError_Digit;
             }
